@@ -1,9 +1,11 @@
 using System;
 using System.Globalization;
 using AnswersResource = ENStringResources.Answers.Resource;
+using MapsResource = ENStringResources.Maps.Resource;
 
 Console.WriteLine(AnswersResource.S1);
 Console.WriteLine(AnswersResource.S72);
+Console.WriteLine(MapsResource.S48);
 
 AnswersResource.Culture = CultureInfo.GetCultureInfo("fr-FR");
 Console.WriteLine($"with Culture {AnswersResource.Culture.Name}: {AnswersResource.S2}");

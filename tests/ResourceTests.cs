@@ -16,12 +16,25 @@ namespace ENStringResources.Tests {
             Assert.Equal("Answers S72", Answers.Resource.S72);
         }
 
+        [Fact]
+        public void MapsTextsReadThroughProperties() {
+            Assert.Equal("Maps S1", Maps.Resource.S1);
+            Assert.Equal("Maps S48", Maps.Resource.S48);
+        }
+
+        [Fact]
+        public void SameKeyInTwoClassesReadsEachClassOwnTable() {
+            Assert.Equal("Answers S20", Answers.Resource.S20);
+            Assert.Equal("Maps S20", Maps.Resource.S20);
+        }
+
         /// <summary>
         /// A key missing from the table, or a property that reads another key, gives null or the
         /// wrong placeholder here.
         /// </summary>
         [Theory]
         [InlineData(typeof(Answers.Resource), "Answers")]
+        [InlineData(typeof(Maps.Resource), "Maps")]
         public void EveryTextPropertyReturnsItsOwnPlaceholder(Type resourceClass, string table) {
             var properties = resourceClass.GetProperties(BindingFlags.Static | BindingFlags.NonPublic)
                 .Where(property => property.PropertyType == typeof(string)).ToList();
