@@ -23,6 +23,12 @@ namespace ENStringResources.Tests {
         }
 
         [Fact]
+        public void MoneyTextsReadThroughProperties() {
+            Assert.Equal("Money S1", Money.Resource.S1);
+            Assert.Equal("Money S69", Money.Resource.S69);
+        }
+
+        [Fact]
         public void SameKeyInTwoClassesReadsEachClassOwnTable() {
             Assert.Equal("Answers S20", Answers.Resource.S20);
             Assert.Equal("Maps S20", Maps.Resource.S20);
@@ -35,6 +41,7 @@ namespace ENStringResources.Tests {
         [Theory]
         [InlineData(typeof(Answers.Resource), "Answers")]
         [InlineData(typeof(Maps.Resource), "Maps")]
+        [InlineData(typeof(Money.Resource), "Money")]
         public void EveryTextPropertyReturnsItsOwnPlaceholder(Type resourceClass, string table) {
             var properties = resourceClass.GetProperties(BindingFlags.Static | BindingFlags.NonPublic)
                 .Where(property => property.PropertyType == typeof(string)).ToList();
