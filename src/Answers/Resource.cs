@@ -45,8 +45,7 @@ namespace ENStringResources.Answers {
                     // .resources file; if the .resx is renamed or moved to another namespace,
                     // every lookup below throws MissingManifestResourceException instead of
                     // returning text.
-                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("ENStringResources.Answers.Resource", typeof(Resource).Assembly);
-                    resourceMan = temp;
+                    resourceMan = new global::System.Resources.ResourceManager("ENStringResources.Answers.Resource", typeof(Resource).Assembly);
                 }
                 return resourceMan;
             }

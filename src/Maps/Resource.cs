@@ -41,8 +41,7 @@ namespace ENStringResources.Maps {
                     // The base name has to equal the namespace-qualified name of the embedded
                     // .resources file; if it differs, every lookup in this class throws
                     // MissingManifestResourceException.
-                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("ENStringResources.Maps.Resource", typeof(Resource).Assembly);
-                    resourceMan = temp;
+                    resourceMan = new global::System.Resources.ResourceManager("ENStringResources.Maps.Resource", typeof(Resource).Assembly);
                 }
                 return resourceMan;
             }

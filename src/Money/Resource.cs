@@ -29,17 +29,14 @@ namespace ENStringResources.Money {
         internal static System.Resources.ResourceManager ResourceManager {
             get {
                 // The manager is created on first use and kept for the life of the process, so the
-                // resource set is loaded only when a text is first asked for. It is built in a
-                // local and then stored, so the field goes straight from null to a finished
-                // manager.
+                // resource set is loaded only when a text is first asked for.
                 if (object.ReferenceEquals(resourceMan, null)) {
                     // The base name must equal the namespace plus the file name of the embedded
                     // .resx. If it differs from the manifest resource name, every GetString below
                     // throws MissingManifestResourceException at run time rather than at compile
                     // time. Renaming the namespace, the class or the resource file therefore needs
                     // this string changed too.
-                    System.Resources.ResourceManager temp = new System.Resources.ResourceManager("ENStringResources.Money.Resource", typeof(Resource).Assembly);
-                    resourceMan = temp;
+                    resourceMan = new System.Resources.ResourceManager("ENStringResources.Money.Resource", typeof(Resource).Assembly);
                 }
                 return resourceMan;
             }
