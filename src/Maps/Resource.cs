@@ -20,7 +20,7 @@ namespace ENStringResources.Maps {
         private static global::System.Resources.ResourceManager resourceMan;
         
         /// <summary>
-        /// Null until Culture is set, in which case lookups use the calling thread's
+        /// Null until Culture is set; while it is null, lookups use the calling thread's
         /// CurrentUICulture.
         /// </summary>
         private static global::System.Globalization.CultureInfo resourceCulture;
